@@ -6,6 +6,7 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Web.Script.Serialization;
 using System.Collections.Generic;
+using System.Configuration;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -85,7 +86,7 @@ namespace Interface_test1
         {
             using (var client = new HttpClient())
             {
-                client.BaseAddress = new Uri("http://info.tradedesk.example/");
+                client.BaseAddress = new Uri(ConfigurationManager.AppSettings["ServerUrl"]);
                 client.DefaultRequestHeaders.Add("User-Agent", "Anything");
                 client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
 
@@ -101,7 +102,7 @@ namespace Interface_test1
         public static string getIPAddress()
         {
             WebClient client = new WebClient();
-            string ip = client.DownloadString("http://checkip.amazonaws.com/");
+            string ip = client.DownloadString(ConfigurationManager.AppSettings["IpCheckUrl"]);
             return ip;
         }
 
@@ -131,7 +132,7 @@ namespace Interface_test1
         {
             using (var client = new HttpClient())
             {
-                client.BaseAddress = new Uri("http://info.tradedesk.example/");
+                client.BaseAddress = new Uri(ConfigurationManager.AppSettings["ServerUrl"]);
                 client.DefaultRequestHeaders.Add("User-Agent", "Anything");
                 client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue("application/json"));
 
@@ -201,7 +202,7 @@ namespace Interface_test1
                     {
                         wc.DownloadProgressChanged += wc_DownloadProgressChanged;
                         wc.DownloadFileCompleted += wc_DownloadFileCompleted;    
-                        wc.DownloadFileAsync(new Uri("https://info.tradedesk.example/requirements/music.wav"), Application.StartupPath + @"\requirements\music.wav");
+                        wc.DownloadFileAsync(new Uri(ConfigurationManager.AppSettings["RequirementsUrl"]), Application.StartupPath + @"\requirements\music.wav");
                         guna2CircleProgressBar1.Visible = true;
                         label3.Visible = true;
 
