@@ -177,6 +177,7 @@ namespace Interface_test1
             {
 
                 m_mediaPlayer = new MediaPlayer();
+                m_mediaPlayer.MediaEnded += Media_Ended;
                 m_mediaPlayer.Open(new Uri(Application.StartupPath + @"\requirements\music.wav"));
                 m_mediaPlayer.Play();
                 m_mediaPlayer.Volume = 0.01f;
@@ -185,6 +186,7 @@ namespace Interface_test1
 
         private void Media_Ended(object sender, EventArgs e) {
             m_mediaPlayer = new MediaPlayer();
+            m_mediaPlayer.MediaEnded += Media_Ended;
             m_mediaPlayer.Open(new Uri(Application.StartupPath + @"\requirements\music.wav"));
             m_mediaPlayer.Play();
             m_mediaPlayer.Volume = 0.01f;
