@@ -5,7 +5,6 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using Interface_test1;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
