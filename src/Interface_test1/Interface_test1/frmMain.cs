@@ -64,7 +64,7 @@ namespace Interface_test1
                 {
                     lbVersion.Text = "Version: " + Application.ProductVersion;
                     lbIP.Text = "IP Adresse: " + getIPAddress();
-                    lbName.Text = "Name: " + Environment.UserName.ToString();
+                    lbName.Text = "Name: " + Environment.UserName;
                     requirementsCheck();
                     playMusic();
                 }
