@@ -35,7 +35,7 @@ namespace Interface_test1.Tests
             return closer;
         }
 
-        // The window as Program builds it, shown with the jobs that Load starts after the licence check left to the test.
+        // The window as Program builds it, shown without its Load handler: the test calls what Load calls after the licence check.
         public static frmMain OpenBehindCheck()
         {
             frmMain form = new frmMain();
